@@ -11,7 +11,7 @@ public class CellScriptMain : MonoBehaviour
     {
     }
 
-    public virtual new void Start()
+    public virtual void Start()
     {
         int i, j;
         GameObject obj = null;
@@ -32,7 +32,7 @@ public class CellScriptMain : MonoBehaviour
         prefab.SetActive(false);
     }
 
-    public virtual new void Main()
+    public virtual void Main()
     {
     }
 }
