@@ -1,15 +1,10 @@
 using UnityEngine;
-using System;
 
 
 [System.Serializable]
 public class CellScriptMain : MonoBehaviour
 {
     public GameObject prefab;
-
-    public CellScriptMain()
-    {
-    }
 
     public virtual void Start()
     {
