@@ -17,10 +17,10 @@ public class CellScriptMain : MonoBehaviour
         {
             for (i = 0; i < 12; i++)
             {
-                obj = UnityEngine.Object.Instantiate(prefab) as GameObject;
-                ((Renderer)obj.GetComponent(typeof(Renderer))).sharedMaterial = ((Renderer)prefab.GetComponent(typeof(Renderer))).sharedMaterial;
+                obj = Instantiate(prefab);
+                obj.GetComponent<Renderer>().sharedMaterial = prefab.GetComponent<Renderer>().sharedMaterial;
                 // Offsets centre the grid: columns run from -385 to 385, rows from -224 to 224.
-                obj.transform.localPosition = new UnityEngine.Vector3((i - 5.5f) * 70, (j - 3.5f) * 64, prefab.transform.localPosition.z);
+                obj.transform.localPosition = new Vector3((i - 5.5f) * 70, (j - 3.5f) * 64, prefab.transform.localPosition.z);
             }
         }
 

@@ -7,13 +7,13 @@ public class Object
 {
     public static readonly List<GameObject> instantiated = new();
 
-    public static Object Instantiate(Object original)
+    public static T Instantiate<T>(T original) where T : Object
     {
         GameObject copy = (GameObject)original.MemberwiseClone();
         copy.components = copy.components.ConvertAll(c => (Component)c.MemberwiseClone());
         copy.components.ForEach(c => c.gameObject = copy);
         instantiated.Add(copy);
-        return copy;
+        return (T)(Object)copy;
     }
 
     public static implicit operator bool(Object o) => o is not null;
@@ -26,7 +26,7 @@ public class GameObject : Object
     public Transform transform => (Transform)components[0];
     public GameObject() => AddComponent<Transform>();
     public void SetActive(bool value) => activeSelf = value;
-    public Component GetComponent(System.Type type) => components.Find(type.IsInstanceOfType);
+    public T GetComponent<T>() where T : Component => (T)components.Find(c => c is T);
 
     public T AddComponent<T>() where T : Component, new()
     {
@@ -38,7 +38,7 @@ public class GameObject : Object
 public class Component : Object
 {
     public GameObject gameObject;
-    public T GetComponent<T>() where T : Component => (T)gameObject.GetComponent(typeof(T));
+    public T GetComponent<T>() where T : Component => gameObject.GetComponent<T>();
 }
 
 public class MonoBehaviour : Component { }
